@@ -1,0 +1,12 @@
+namespace DTO
+{
+    public class ConsultaUsuarioReconhecimentoDTO
+    {
+        public string Cpf { get; set; }
+
+        public ConsultaUsuarioReconhecimentoDTO()
+        {
+
+        }
+    }
+}

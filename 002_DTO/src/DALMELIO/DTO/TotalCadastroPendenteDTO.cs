@@ -1,0 +1,7 @@
+namespace DALMELIO.DTO
+{
+    public class TotalCadastroPendenteDTO
+    {
+        public int Total { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DTO.Enums
+{
+    public enum EnumFormato
+    {
+        png,
+        jpg,
+        mp4,
+    }
+}

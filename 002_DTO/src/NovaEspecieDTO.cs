@@ -1,0 +1,27 @@
+using System;
+using DTO.Util;
+
+namespace DTO
+{
+    [Serializable]
+    public class NovaEspecieDTO : IDisposable
+    {
+        public NovaEspecieDTO()
+        {
+            Nome = string.Empty;
+            DataInsercao = new DateTime();
+            DataAtualizacao = new DateTime();
+        }
+
+        public int Id { get; set; }
+        public int EspecieId { get; set; }
+        public string Nome { get; set; }
+        public DateTime DataInsercao { get; set; }
+        public DateTime DataAtualizacao { get; set; }
+
+        public void Dispose()
+        {
+            Nome = null;
+        }
+    }
+}
