@@ -153,7 +153,7 @@ namespace BLL
             if (evento == null)
                 return "Video Não Encontrado";
             else
-                return $"{evento.FileSystemPath}{evento.DefaultVideo}";
+                return $"{evento.FileSystemPath}/{evento.DefaultVideo}";
         }
 
         private void RealizarEnvioVistoria(Configuracoes configuracoes, VideoVistoriaDTO videoVistoriaDTO)
