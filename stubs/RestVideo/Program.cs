@@ -50,6 +50,7 @@ app.MapPost("/api/Filmagem/Reportar", (StatusDTO status) =>
     var pedidos = JsonSerializer.Deserialize<List<VideoVistoriaDTO>>(File.ReadAllText(app.Configuration["Pedidos"]), JsonSerializerOptions.Web);
     lock (pedidosEntregues)
     {
+        // The first request of that monitor not yet handed out, marked as handed out.
         var pedido = pedidos.FirstOrDefault(p => p.MonitorId == status.MonitorId && pedidosEntregues.Add(p.CodVideo));
         if (pedido != null)
             Console.WriteLine($"Reportar: pedido da vistoria {pedido.CodVideo} entregue ao monitor {pedido.MonitorId}");
