@@ -71,7 +71,7 @@ namespace Testes
                 Assert.True(double.Parse(s.EspacoDisco) > 0);
             });
             Assert.Equal(new[] { "Record", "Modect" }, status.Select(s => s.MonitorFuncao));
-            Assert.Equal(Path.Combine(servico.Pasta, "eventos", "1", "1-video.mp4"), status[0].ArquivoMp4);
+            Assert.Equal(servico.CaminhoVideo(1), status[0].ArquivoMp4);
             Assert.Equal("Video Não Encontrado", status[1].ArquivoMp4);
         }
 

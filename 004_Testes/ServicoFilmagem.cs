@@ -101,9 +101,10 @@ namespace Testes
         /// </summary>
         public object Evento(int id, int monitorId, DateTime inicio, DateTime fim, bool comArquivo = true)
         {
-            var pastaEvento = Directory.CreateDirectory(Path.Combine(Pasta, "eventos", id.ToString())).FullName;
+            var video = CaminhoVideo(id);
+            Directory.CreateDirectory(Path.GetDirectoryName(video));
             if (comArquivo)
-                File.WriteAllBytes(Path.Combine(pastaEvento, id + "-video.mp4"), Enumerable.Range(0, 100).Select(i => (byte)(i * id)).ToArray());
+                File.WriteAllBytes(video, Enumerable.Range(0, 100).Select(i => (byte)(i * id)).ToArray());
 
             return new
             {
@@ -113,15 +114,20 @@ namespace Testes
                     MonitorId = monitorId.ToString(),
                     StartTime = inicio.ToString("yyyy-MM-dd HH:mm:ss"),
                     EndTime = fim.ToString("yyyy-MM-dd HH:mm:ss"),
-                    FileSystemPath = pastaEvento,
-                    DefaultVideo = id + "-video.mp4"
+                    FileSystemPath = Path.GetDirectoryName(video),
+                    DefaultVideo = Path.GetFileName(video)
                 }
             };
         }
 
         public byte[] Video(int id)
         {
-            return File.ReadAllBytes(Path.Combine(Pasta, "eventos", id.ToString(), id + "-video.mp4"));
+            return File.ReadAllBytes(CaminhoVideo(id));
+        }
+
+        public string CaminhoVideo(int id)
+        {
+            return Path.Combine(Pasta, "eventos", id.ToString(), id + "-video.mp4");
         }
 
         private static void EscreverConfiguracao(Dictionary<string, string> configuracoes)
