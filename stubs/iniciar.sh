@@ -5,7 +5,7 @@
 set -e
 cd "$(dirname "$0")"
 dotnet build ../Filmagem.slnx
-trap 'trap - EXIT; kill 0' INT TERM EXIT
+trap 'kill $(jobs -p) 2>/dev/null' EXIT
 dotnet ZoneMinder/bin/Debug/net10.0/ZoneMinder.dll --urls http://127.0.0.1:5080 --Dados dados/zoneminder.json &
 dotnet RestVideo/bin/Debug/net10.0/RestVideo.dll --urls http://127.0.0.1:5081 --Pedidos dados/pedidos.json --Videos recebidos &
 for porta in 5080 5081; do
