@@ -28,6 +28,7 @@ namespace Testes
             Assert.True(mercosul.ValidarPlacaMercoSul());
             Assert.False(NumeroPlacaDTO.Validar("ABC-1234"));
             Assert.Throws<ArgumentException>(() => antiga.Valor = "ABC-1234");
+            Assert.Throws<ArgumentException>(() => { NumeroPlacaDTO nova = "abc-1234"; });
         }
 
         [Fact]
@@ -67,6 +68,10 @@ namespace Testes
 
             Assert.Empty(cameras);
             Assert.All(registros, camera => Assert.Null(camera.Descricao));
+
+            var taxas = new List<ArquivoTaxaDTO> { new ArquivoTaxaDTO() };
+            new ArquivoDTO(taxas).Dispose();
+            Assert.Empty(taxas);
         }
     }
 }

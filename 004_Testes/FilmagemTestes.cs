@@ -94,7 +94,7 @@ namespace Testes
         }
 
         [Fact]
-        public void Executar_EnvioComFalha_TentaTresVezesESegueParaOProximo()
+        public void Executar_EnvioComFalha_TentaTresVezesENaoLiberaOProcessamento()
         {
             using var servico = new ServicoFilmagem(new[] { Pedido(56) });
             servico.DadosZoneMinder(new[] { Monitor(1) },
@@ -106,7 +106,7 @@ namespace Testes
             servico.Executar();
 
             Assert.Equal(3, servico.RestVideo.Linhas("Enviar: vídeo 0 da vistoria 56 falhou").Count);
-            Assert.Equal(servico.Video(2), File.ReadAllBytes(Path.Combine(servico.PastaVideos, "56", "1")));
+            Assert.Empty(servico.RestVideo.Linhas("Processar:"));
         }
 
         [Fact]

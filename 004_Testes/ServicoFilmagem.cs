@@ -29,7 +29,8 @@ namespace Testes
             var urlZoneMinder = "http://127.0.0.1:" + ServidorSubstituto.PortaLivre();
             if (zoneMinderResponde)
             {
-                ZoneMinder = new ServidorSubstituto("ZoneMinder", "--Dados", Path.Combine(Pasta, "zoneminder.json"));
+                // One event a page, so that the events of a request fill more than one page.
+                ZoneMinder = new ServidorSubstituto("ZoneMinder", "--Dados", Path.Combine(Pasta, "zoneminder.json"), "--EventosPorPagina", "1");
                 urlZoneMinder = ZoneMinder.Url;
             }
             RestVideo = new ServidorSubstituto("RestVideo", "--Pedidos", dadosPedidos, "--Videos", PastaVideos);

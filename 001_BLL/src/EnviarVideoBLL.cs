@@ -76,6 +76,9 @@ namespace BLL
                                 break;
                         }
 
+                        if (tentativasParaEnviar == 3)
+                            return;
+
                         tentativasParaEnviar = 0;
                         enviados++;
 

@@ -97,7 +97,7 @@ namespace BLL
         private float CalcularPrecisao(int sucesso, int erro)
         {
             int total = sucesso + erro;
-            return (((float)sucesso / total) * 100);
+            return total == 0 ? 0 : (((float)sucesso / total) * 100);
         }
     }
 }

@@ -20,7 +20,7 @@ namespace BLL
         {
             try
             {
-                string url = configuracoes.UrlZoneMinder + "host/getVersion.json?user=desenvolvimento&pass=SENHA_PLACEHOLDER";
+                string url = configuracoes.UrlZoneMinder + "host/getVersion.json?user=" + configuracoes.UsuarioZoneMinder + "&pass=" + configuracoes.SenhaZoneMinder;
                 var resposta = SAL.ExecutarGet<VersaoZoneMinder>(url);
                 string nomeServidor = ObterNomeDoServidor(configuracoes);
 
@@ -35,7 +35,7 @@ namespace BLL
 
         private string ObterNomeDoServidor(Configuracoes configuracoes)
         {
-            string url = configuracoes.UrlZoneMinder + "configs.json?user=desenvolvimento&pass=SENHA_PLACEHOLDER";
+            string url = configuracoes.UrlZoneMinder + "configs.json?user=" + configuracoes.UsuarioZoneMinder + "&pass=" + configuracoes.SenhaZoneMinder;
             var resposta = SAL.ExecutarGet<ConfigsServidor>(url);
             var config = resposta.configs.FirstOrDefault(x => x.Config.Name == "ZM_WEB_TITLE");
 
@@ -54,7 +54,7 @@ namespace BLL
             ListaMonitores resposta = new ListaMonitores();
             try
             {
-                string url = configuracoes.UrlZoneMinder + "monitors.json?user=desenvolvimento&pass=SENHA_PLACEHOLDER";
+                string url = configuracoes.UrlZoneMinder + "monitors.json?user=" + configuracoes.UsuarioZoneMinder + "&pass=" + configuracoes.SenhaZoneMinder;
                 resposta = SAL.ExecutarGet<ListaMonitores>(url) ?? new ListaMonitores();
             }
             catch (Exception ex)
@@ -74,9 +74,11 @@ namespace BLL
                     $"/MonitorId:{dadosDeVistoria.MonitorId}" +
                     $"/StartTime >=:{AjustarDataHora(dadosDeVistoria.DataInicial)}" +
                     $"/EndTime <=:{AjustarDataHora(dadosDeVistoria.DataFinal)}" +
-                    $".json?user=desenvolvimento&pass=SENHA_PLACEHOLDER&page={pagina}";
+                    ".json?user=" + configuracoes.UsuarioZoneMinder + "&pass=" + configuracoes.SenhaZoneMinder + "&page=";
 
-                resposta = SAL.ExecutarGet<ListaEventos>(url) ?? new ListaEventos();
+                resposta = SAL.ExecutarGet<ListaEventos>(url + pagina) ?? new ListaEventos();
+                while (pagina < resposta.Pagination.PageCount)
+                    resposta.Events.AddRange(SAL.ExecutarGet<ListaEventos>(url + ++pagina).Events);
             }
             catch (Exception ex)
             {

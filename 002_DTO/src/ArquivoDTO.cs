@@ -64,10 +64,10 @@ namespace DTO
             this.SequenciaArquivo = null;
             this.DataGeracao = null;
             this.ContaId = null;
-            this.ArquivoTipo.Dispose();
-            this.Conta.Dispose();
+            this.ArquivoTipo?.Dispose();
+            this.Conta?.Dispose();
             DTO.Util.Desalocador.DesalocarLista<ArquivoTaxaDTO>(ArquivoTaxas);
-            DTO.Util.Desalocador.DesalocarLista<ArquivoTaxaDTO>(ArquivoTaxas);
+            DTO.Util.Desalocador.DesalocarLista<ArquivoHistoricoDTO>(Historico);
         }
     }
 }

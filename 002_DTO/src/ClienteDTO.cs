@@ -35,7 +35,7 @@ namespace DTO
             this.RG = null;
             this.Telefone = null;
             this.Email = null;
-            this.Endereco.Dispose();
+            this.Endereco?.Dispose();
             this.Observacao = null;
             DTO.Util.Desalocador.DesalocarLista<EmpresaDTO>(Empresas);
         }

@@ -19,9 +19,7 @@ namespace DTO
             Situacao = new SituacaoDTO();
             UsuarioNome = String.Empty;
             DataVistoria = default(DateTime);
-            // DataEmissao is nullable, yet it starts at default(DateTime), so a fresh report holds
-            // DateTime.MinValue rather than null.
-            DataEmissao = default(DateTime);
+            DataEmissao = null;
             StatusEnvioVistoria = String.Empty;
             SituacaoDetran = String.Empty;
         }

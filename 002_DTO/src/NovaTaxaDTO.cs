@@ -70,8 +70,8 @@ namespace DTO
             Autenticacao = null;
             Protocolo = null;
             Utilizado = new bool?();
-            ArquivoTaxas = null;
             Desalocador.DesalocarLista(ArquivoTaxas);
+            ArquivoTaxas = null;
             Desalocador.DesalocarLista(Historico);
             TipoPagamento?.Dispose();
             FormaPagamento?.Dispose();

@@ -24,7 +24,7 @@ namespace DTO
 
 			set
 			{
-				if (Vazio || Validar(value))
+				if (string.IsNullOrEmpty(value) || Validar(value))
 				{
 					_valor = value;
 				}

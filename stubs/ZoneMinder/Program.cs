@@ -2,8 +2,9 @@
  * Stand-in for ZoneMinder, the camera server, which can't be had here. It answers, under /zm/api/,
  * the four calls that ZoneMinderBLL makes, in ZoneMinder's JSON shape, from the data file named by
  * the setting Dados (--Dados file.json), read at each request. The events are filtered for real:
- * the monitor's events whose StartTime and EndTime lie inside the asked times. The user and pass in
- * the query are not checked, as on a ZoneMinder whose login is off.
+ * the monitor's events whose StartTime and EndTime lie inside the asked times, in pages of
+ * EventosPorPagina events (--EventosPorPagina n, 25 when not given), the page asked by "page". The
+ * user and pass in the query are not checked, as on a ZoneMinder whose login is off.
  */
 using System;
 using System.Globalization;
@@ -53,9 +54,15 @@ app.MapFallback("{**caminho}", (HttpContext contexto) =>
     var eventos = Dados()["events"].AsArray()
         .Where(e => (string)e["Event"]["MonitorId"] == busca.Groups[1].Value
             && Data(e["Event"]["StartTime"]) >= inicio && Data(e["Event"]["EndTime"]) <= fim)
-        .Select(e => e.DeepClone());
+        .Select(e => e.DeepClone()).ToList();
 
-    return Responder(new JsonObject { ["events"] = new JsonArray(eventos.ToArray()) });
+    var porPagina = int.Parse(app.Configuration["EventosPorPagina"] ?? "25");
+    var pagina = int.Parse(contexto.Request.Query["page"].FirstOrDefault() ?? "1");
+    return Responder(new JsonObject
+    {
+        ["events"] = new JsonArray(eventos.Skip((pagina - 1) * porPagina).Take(porPagina).ToArray()),
+        ["pagination"] = new JsonObject { ["page"] = pagina, ["pageCount"] = Math.Max(1, (eventos.Count + porPagina - 1) / porPagina) }
+    });
 });
 
 app.Run();

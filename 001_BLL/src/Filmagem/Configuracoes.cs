@@ -1,8 +1,10 @@
 /*
  * The settings of the service, read from the settings file that AppSettingsUtil keeps. The code of
  * the server is read from that file at each call and written back there once the server is
- * registered, so that a restarted service keeps it. The ZoneMinder versions and the server's name
- * are filled by ZoneMinderBLL.AtualizarNumeroDeVersao.
+ * registered, so that a restarted service keeps it. ZoneMinder's user and password are read from
+ * the program's own settings, through ConfigUtil, so that a copy made before they were settings
+ * still serves. The ZoneMinder versions and the server's name are filled by
+ * ZoneMinderBLL.AtualizarNumeroDeVersao.
  */
 using System;
 using BLL.Utils;
@@ -14,6 +16,8 @@ namespace DTO.Filmagem
         public Configuracoes()
         {
             UrlZoneMinder = AppSettingsUtil.ObterConfiguracao("UrlZoneMinder");
+            UsuarioZoneMinder = ConfigUtil.ObterParametro("UsuarioZoneMinder");
+            SenhaZoneMinder = ConfigUtil.ObterParametro("SenhaZoneMinder");
             UrlAtivarServidor = AppSettingsUtil.ObterConfiguracao("UrlAtivarServidor");
             UrlAtivarMonitor = AppSettingsUtil.ObterConfiguracao("UrlAtivarMonitor");
             UrlReportar = AppSettingsUtil.ObterConfiguracao("UrlReportar");
@@ -28,6 +32,8 @@ namespace DTO.Filmagem
         }
 
         public string UrlZoneMinder { get; set; }
+        public string UsuarioZoneMinder { get; set; }
+        public string SenhaZoneMinder { get; set; }
         public string UrlAtivarServidor { get; set; }
         public string UrlAtivarMonitor { get; set; }
         public string UrlReportar { get; set; }

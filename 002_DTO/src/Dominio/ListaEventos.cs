@@ -1,5 +1,6 @@
 /*
- * ZoneMinder's answer to events/index/....json: the events that the filter finds.
+ * ZoneMinder's answer to events/index/....json: one page of the events that the filter finds, and
+ * how many pages they fill.
  */
 using System;
 using System.Collections.Generic;
@@ -12,13 +13,16 @@ namespace DTO.Dominio
         public ListaEventos()
         {
             Events = new List<Event1>();
+            Pagination = new DadosPaginacao();
         }
 
         public List<Event1> Events { get; set; }
+        public DadosPaginacao Pagination { get; set; }
 
         public void Dispose()
         {
             Desalocador.DesalocarLista(Events);
+            Pagination?.Dispose();
         }
     }
 }
