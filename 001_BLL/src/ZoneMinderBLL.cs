@@ -20,7 +20,7 @@ namespace BLL
         {
             try
             {
-                string url = configuracoes.UrlZoneMinder + "host/getVersion.json?user=" + configuracoes.UsuarioZoneMinder + "&pass=" + configuracoes.SenhaZoneMinder;
+                string url = configuracoes.UrlZoneMinder + "host/getVersion.json" + Acesso(configuracoes);
                 var resposta = SAL.ExecutarGet<VersaoZoneMinder>(url);
                 string nomeServidor = ObterNomeDoServidor(configuracoes);
 
@@ -35,7 +35,7 @@ namespace BLL
 
         private string ObterNomeDoServidor(Configuracoes configuracoes)
         {
-            string url = configuracoes.UrlZoneMinder + "configs.json?user=" + configuracoes.UsuarioZoneMinder + "&pass=" + configuracoes.SenhaZoneMinder;
+            string url = configuracoes.UrlZoneMinder + "configs.json" + Acesso(configuracoes);
             var resposta = SAL.ExecutarGet<ConfigsServidor>(url);
             var config = resposta.configs.FirstOrDefault(x => x.Config.Name == "ZM_WEB_TITLE");
 
@@ -54,7 +54,7 @@ namespace BLL
             ListaMonitores resposta = new ListaMonitores();
             try
             {
-                string url = configuracoes.UrlZoneMinder + "monitors.json?user=" + configuracoes.UsuarioZoneMinder + "&pass=" + configuracoes.SenhaZoneMinder;
+                string url = configuracoes.UrlZoneMinder + "monitors.json" + Acesso(configuracoes);
                 resposta = SAL.ExecutarGet<ListaMonitores>(url) ?? new ListaMonitores();
             }
             catch (Exception ex)
@@ -74,7 +74,7 @@ namespace BLL
                     $"/MonitorId:{dadosDeVistoria.MonitorId}" +
                     $"/StartTime >=:{AjustarDataHora(dadosDeVistoria.DataInicial)}" +
                     $"/EndTime <=:{AjustarDataHora(dadosDeVistoria.DataFinal)}" +
-                    ".json?user=" + configuracoes.UsuarioZoneMinder + "&pass=" + configuracoes.SenhaZoneMinder + "&page=";
+                    ".json" + Acesso(configuracoes) + "&page=";
 
                 resposta = SAL.ExecutarGet<ListaEventos>(url + pagina) ?? new ListaEventos();
                 while (pagina < resposta.Pagination.PageCount)
@@ -85,6 +85,11 @@ namespace BLL
                 Console.WriteLine(ex.Message);
             }
             return resposta;
+        }
+
+        private static string Acesso(Configuracoes configuracoes)
+        {
+            return "?user=" + configuracoes.UsuarioZoneMinder + "&pass=" + configuracoes.SenhaZoneMinder;
         }
 
         private string AjustarDataHora(DateTime data)
