@@ -141,7 +141,7 @@ namespace Testes
         public void ObterVideo_EventoSemVideo_Recusa()
         {
             var validador = new ValidadorDeVideosBLL(new ZoneMinderBLL(new RestSAL()));
-            var evento = new Event1 { Event = new DadosEvento { FileSystemPath = "/var/cache/zoneminder/events/1", DefaultVideo = "" } };
+            var evento = new EventoCompleto { Event = new DadosEvento { FileSystemPath = "/var/cache/zoneminder/events/1", DefaultVideo = "" } };
 
             var erro = Assert.Throws<Exception>(() => validador.ObterVideo(evento));
 

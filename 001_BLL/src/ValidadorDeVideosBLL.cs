@@ -38,7 +38,7 @@ namespace BLL
             return arquivosParaEnvio;
         }
 
-        public string ObterVideo(Event1 evento)
+        public string ObterVideo(EventoCompleto evento)
         {
             if (string.IsNullOrEmpty(evento.Event.DefaultVideo))
                 throw (new Exception("Arquivo não encontrado"));
@@ -53,7 +53,7 @@ namespace BLL
         {
             if (eventos != null)
             {
-                foreach (Event1 evento in eventos.Events)
+                foreach (EventoCompleto evento in eventos.Events)
                 {
                     try
                     {

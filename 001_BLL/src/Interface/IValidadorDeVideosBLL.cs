@@ -12,6 +12,6 @@ namespace BLL.Interface
 	{
 		List<string> ListarVideosValidos(Configuracoes configuracoes, VideoVistoriaDTO dadosDeVistoria, ArquivosVideoDTO arquivosVideoDTO);
 		List<string> ObterVideosParaEnvio(Configuracoes configuracoes, VideoVistoriaDTO dadosDeVistoria, ArquivosVideoDTO arquivosVideoDTO);
-		string ObterVideo(Event1 evento);
+		string ObterVideo(EventoCompleto evento);
 	}
 }

@@ -12,11 +12,11 @@ namespace DTO.Dominio
     {
         public ListaEventos()
         {
-            Events = new List<Event1>();
+            Events = new List<EventoCompleto>();
             Pagination = new DadosPaginacao();
         }
 
-        public List<Event1> Events { get; set; }
+        public List<EventoCompleto> Events { get; set; }
         public DadosPaginacao Pagination { get; set; }
 
         public void Dispose()

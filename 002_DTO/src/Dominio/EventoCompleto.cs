@@ -5,9 +5,9 @@ using System;
 
 namespace DTO.Dominio
 {
-    public class Event1 : IDisposable
+    public class EventoCompleto : IDisposable
     {
-        public Event1()
+        public EventoCompleto()
         {
             Event = new DadosEvento();
         }
