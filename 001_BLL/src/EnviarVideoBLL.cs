@@ -27,7 +27,7 @@ namespace BLL
         {
             try
             {
-                videoVistoriaDTO = AjustarMargeDeGravacao(videoVistoriaDTO, configuracoes);
+                videoVistoriaDTO = AjustarMargemDeGravacao(videoVistoriaDTO, configuracoes);
 
                 TentarEnviarVideoAVideo(configuracoes, videoVistoriaDTO);
             }
@@ -101,35 +101,35 @@ namespace BLL
         private void TentarEnviarTodosOsVideos(ArquivosVideoDTO arquivosVideoDTO, VideoVistoriaDTO videoVistoriaDTO,string urlEnviar)
         {
             int enviados = 0, falhas = 0;
-            string resultadoUtimoEnvio = "";
+            string resultadoUltimoEnvio = "";
 
-            RealizarEnvioDosArquivosSelecionados(arquivosVideoDTO, videoVistoriaDTO, urlEnviar, ref enviados, ref falhas, resultadoUtimoEnvio);
+            RealizarEnvioDosArquivosSelecionados(arquivosVideoDTO, videoVistoriaDTO, urlEnviar, ref enviados, ref falhas, resultadoUltimoEnvio);
 
-            RegistraroErroDeEnvio(falhas, resultadoUtimoEnvio);
+            RegistraroErroDeEnvio(falhas, resultadoUltimoEnvio);
         }
 
-        private void RealizarEnvioDosArquivosSelecionados(ArquivosVideoDTO arquivosVideoDTO, VideoVistoriaDTO videoVistoriaDTO, string urlEnviar, ref int enviados, ref int falhas, string resultadoUtimoEnvio)
+        private void RealizarEnvioDosArquivosSelecionados(ArquivosVideoDTO arquivosVideoDTO, VideoVistoriaDTO videoVistoriaDTO, string urlEnviar, ref int enviados, ref int falhas, string resultadoUltimoEnvio)
         {
             while (enviados < arquivosVideoDTO.videosParaEnvio.Count && falhas < 3)
             {
-                RealizarTentivaDeEnvio(arquivosVideoDTO, videoVistoriaDTO, urlEnviar, ref enviados, ref falhas, resultadoUtimoEnvio);
+                RealizarTentativaDeEnvio(arquivosVideoDTO, videoVistoriaDTO, urlEnviar, ref enviados, ref falhas, resultadoUltimoEnvio);
             } 
         }
 
-        private void RealizarTentivaDeEnvio(ArquivosVideoDTO arquivosVideoDTO, VideoVistoriaDTO videoVistoriaDTO, string urlEnviar, ref int enviados, ref int falhas, string resultadoUtimoEnvio)
+        private void RealizarTentativaDeEnvio(ArquivosVideoDTO arquivosVideoDTO, VideoVistoriaDTO videoVistoriaDTO, string urlEnviar, ref int enviados, ref int falhas, string resultadoUltimoEnvio)
         {
             EnvioVideoDTO videoParaEnvio = ObterArquivosParaEnvio(arquivosVideoDTO, videoVistoriaDTO, enviados);
 
-            if (TentarEnviarVideo(videoParaEnvio, resultadoUtimoEnvio, urlEnviar))
+            if (TentarEnviarVideo(videoParaEnvio, resultadoUltimoEnvio, urlEnviar))
                 enviados++;
             else
                 falhas++;
         }
 
-        private void RegistraroErroDeEnvio(int falhas, string resultadoUtimoEnvio)
+        private void RegistraroErroDeEnvio(int falhas, string resultadoUltimoEnvio)
         {
             if (falhas >= 3)
-                RegistrarErroDeEnvio(resultadoUtimoEnvio);
+                RegistrarErroDeEnvio(resultadoUltimoEnvio);
         }
 
         private void RegistrarErroDeEnvio(string resultadoEnvio)
@@ -187,7 +187,7 @@ namespace BLL
             return entradaDTO;
         }
 
-        private VideoVistoriaDTO AjustarMargeDeGravacao(VideoVistoriaDTO videoVistoriaDTO,Configuracoes configuracoes)
+        private VideoVistoriaDTO AjustarMargemDeGravacao(VideoVistoriaDTO videoVistoriaDTO,Configuracoes configuracoes)
         {
             int margemDeGravacao = Convert.ToInt32(configuracoes.MargemDeTempo);
             videoVistoriaDTO.DataInicial = videoVistoriaDTO.DataInicial.AddMinutes(-margemDeGravacao);

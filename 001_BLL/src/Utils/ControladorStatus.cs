@@ -37,7 +37,7 @@ namespace BLL.Utils
 			// measured values.
 			ObterInformacoesDiscoRigido(ref livre, ref total);
 
-			VerficiarEspacoEmDisco(livre, total);
+			VerificarEspacoEmDisco(livre, total);
 
 			return PopularStatus(livre, total, configuracoes.ObterCodigoServidor(), 
 				meuIP, configuracoes, monitorCompleto, arquivoMP4);
@@ -88,7 +88,7 @@ namespace BLL.Utils
 			total = Math.Round(((double) drive.TotalSize/1024/1024/1024), 2);
 		}
 
-		private static void VerficiarEspacoEmDisco(double livre, double total)
+		private static void VerificarEspacoEmDisco(double livre, double total)
 		{
 			if (total <= 0)
 				return;
