@@ -14,7 +14,7 @@ namespace BLL.Utils
         private readonly Ping PingSender = new Ping();
         private readonly PingOptions Options = new PingOptions();
         private readonly byte[] Buffer = System.Text.Encoding.ASCII.GetBytes(".");
-        private readonly int Timeout = 1000;
+        private readonly int Timeout = FilmagemConst.Segundo;
 
         private async Task RegistrarErroExterno(string mensagem)
         {
